@@ -1,0 +1,24 @@
+using System;
+
+
+namespace REX.Common
+{
+    /// <summary>
+    /// Holds version and company strings as compile-time constants shared by assemblies.
+    /// </summary>
+    class REXFileProperties
+    {
+        public const string Major = "2020";
+        public const string Minor = "0";
+        public const string Patch = "0";
+        public const string Compilation = "4439";
+        /// <summary>
+        /// Spelled out from literals because a const can only join other constants, so it must
+        /// match Major, Minor, Patch and Compilation by hand.
+        /// </summary>
+        public const string Version = "2020" + "." + "0" + "." + "0" + "." + "4439";
+        public const string Company = "Autodesk, Inc.";
+        public const string Copyright = "© 2018 Autodesk, Inc. All rights reserved.";
+        public const string Trademark = "Autodesk, Inc." + "";
+    }
+}
