@@ -13,10 +13,9 @@ namespace REX.Common
         public const string Patch = "0";
         public const string Compilation = "4439";
         /// <summary>
-        /// Spelled out from literals because a const can only join other constants, so it must
-        /// match Major, Minor, Patch and Compilation by hand.
+        /// Joins Major, Minor, Patch and Compilation with dots.
         /// </summary>
-        public const string Version = "2020" + "." + "0" + "." + "0" + "." + "4439";
+        public const string Version = Major + "." + Minor + "." + Patch + "." + Compilation;
         public const string Company = "Autodesk, Inc.";
         public const string Copyright = "© 2018 Autodesk, Inc. All rights reserved.";
         public const string Trademark = "Autodesk, Inc." + "";
